@@ -25,7 +25,7 @@ namespace OtherLoader
 {
     public static class OtherLoader
     {
-        public static void RegisterDirectLoad(string folderPath, string guid, string dependancies, string loadFirst, string loadAny, string loadLast)
+        public static void RegisterDirectLoad(string folderPath, string guid, string dependencies, string loadFirst, string loadAny, string loadLast)
         {
             // A missing bundle throws, as a failed load would.
             foreach (string path in new[] { loadFirst, loadAny, loadLast }.Where(b => b != "").Select(b => Path.Combine(folderPath, b)))
